@@ -1,4 +1,3 @@
-using Mapster;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;

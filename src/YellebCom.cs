@@ -6,16 +6,13 @@
  * nothing, so they can be called in any order, any number of times, without an instance, and
  * always give back the same value.
  */
-using Serenity.Services;
 using Microsoft.Web.WebView2.WinForms;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using AngleSharp.Dom;
 using AngleSharp.Html.Parser;
 using AngleSharp.Html.Dom;
-using Z.ExtensionMethods;
 using System.Windows.Forms;
-using Mapster;
 
 namespace Obsalin
 {

@@ -1,0 +1,17 @@
+using System;
+using System.Collections.Generic;
+using System.Windows.Forms;
+
+namespace Obsalin
+{
+    public static class App
+    {
+        /// <summary>Each translatable form adds itself here.</summary>
+        public static List<Form> TranslateForms { get; } = new List<Form>();
+
+        public static void Debug(string message, string source)
+        {
+            Console.WriteLine("[" + source + "] " + message);
+        }
+    }
+}
