@@ -3,7 +3,6 @@
  * change it; the constructor fills defaults, and SetData swaps in whole result and log lists while
  * refreshing the timestamp.
  */
-using Obsalin;
 using System;
 using System.Collections.Generic;
 

@@ -113,7 +113,7 @@ namespace Obsalin
 
         public void TranslateForm()
         {
-            CT CT = Sunny.UI.BaseConfig<CT>.Current;
+            CT CT = BaseConfig<CT>.Current;
 
             Text = CT.Options;
             TabOptions.Text = CT.Options;
@@ -164,10 +164,10 @@ namespace Obsalin
             }
             catch (Exception ex)
             {
-                App.Debug("" + ex.Message, "SetFilterPhoneInitial");
+                App.Debug(ex.Message, "SetFilterPhoneInitial");
             }
 
-            FilterPhoneInitialInfo.Text = info + " " + Sunny.UI.BaseConfig<CT>.Current.PhoneInitial;
+            FilterPhoneInitialInfo.Text = info + " " + BaseConfig<CT>.Current.PhoneInitial;
         }
 
         protected override void Dispose(bool disposing)
